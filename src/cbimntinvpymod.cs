@@ -23,7 +23,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -36,7 +36,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -48,7 +48,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -60,7 +60,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -73,7 +73,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -87,7 +87,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -100,7 +100,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -113,7 +113,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -126,7 +126,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -139,7 +139,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -151,7 +151,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -163,7 +163,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -175,7 +175,7 @@ namespace cbimntinv_
 			}
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -188,7 +188,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -200,7 +200,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -213,7 +213,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", @ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -315,7 +315,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : InitializeControls()", "ILBO0001", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -326,7 +326,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : InitializeControls()", "ILBO0001", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -337,7 +337,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : InitializeControls()", "ILBO0001", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -348,7 +348,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : InitializeControls()", "ILBO0001", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -359,7 +359,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : InitializeControls()", "ILBO0001", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -370,7 +370,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : InitializeControls()", "ILBO0001", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -382,7 +382,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : ResetControls()", "ILBO0002", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -393,7 +393,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : ResetControls()", "ILBO0002", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -404,7 +404,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : ResetControls()", "ILBO0002", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -415,7 +415,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : ResetControls()", "ILBO0002", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -426,7 +426,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : ResetControls()", "ILBO0002", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -437,7 +437,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : ResetControls()", "ILBO0002", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -448,7 +448,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -459,7 +459,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -470,7 +470,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -481,7 +481,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -492,7 +492,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -503,7 +503,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -514,7 +514,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -525,7 +525,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -537,7 +537,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -549,7 +549,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -561,7 +561,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -573,7 +573,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -585,7 +585,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -597,7 +597,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -609,7 +609,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -621,7 +621,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -633,7 +633,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -645,7 +645,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -657,7 +657,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -669,7 +669,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -681,7 +681,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -693,7 +693,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -705,7 +705,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -717,7 +717,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -729,7 +729,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -741,7 +741,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -752,7 +752,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -763,7 +763,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -774,7 +774,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -785,7 +785,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -821,7 +821,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -833,7 +833,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -846,7 +846,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -859,7 +859,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -872,7 +872,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -885,7 +885,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -898,7 +898,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -911,7 +911,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -924,7 +924,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -937,7 +937,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -950,7 +950,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -963,7 +963,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1000,7 +1000,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1011,7 +1011,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1022,7 +1022,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1033,7 +1033,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1044,7 +1044,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1055,7 +1055,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1089,7 +1089,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1101,7 +1101,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1113,7 +1113,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1125,7 +1125,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1161,7 +1161,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess2()", "ILBO0012", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1173,7 +1173,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess2()", "ILBO0012", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1185,7 +1185,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1197,7 +1197,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1209,7 +1209,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess2()", "ILBO0012", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1221,7 +1221,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess2()", "ILBO0012", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1257,7 +1257,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess3()", "ILBO0013", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1269,7 +1269,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess3()", "ILBO0013", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1281,7 +1281,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1293,7 +1293,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1305,7 +1305,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess3()", "ILBO0013", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1317,7 +1317,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : PreProcess3()", "ILBO0013", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1354,7 +1354,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1366,7 +1366,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1378,7 +1378,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1390,7 +1390,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1425,7 +1425,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1436,7 +1436,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1447,7 +1447,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1458,7 +1458,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1491,7 +1491,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1502,7 +1502,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1513,7 +1513,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1524,7 +1524,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1557,7 +1557,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1568,7 +1568,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1591,7 +1591,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1603,7 +1603,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1627,7 +1627,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1639,7 +1639,7 @@ namespace cbimntinv_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cbimntinvpymod : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", @ex.Message);
+                this.FillMessageObject("cbimntinvpymod : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
