@@ -1876,9 +1876,9 @@ namespace cbimntinv_
         {
             try
             {
-                ISessionManager isManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage imsgObject = isManager.GetMessageObject();
-                imsgObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

@@ -2520,11 +2520,11 @@ namespace cbimntinv_
         {
             try
             {
-                ISessionManager m_SessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage m_MessageHandler = m_SessionManager.GetMessageObject();
-                m_MessageHandler.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex)
+            catch (Exception)
             {   
                 //Enterprise Ware cannot be crashed in any case. No action required.            
             }
